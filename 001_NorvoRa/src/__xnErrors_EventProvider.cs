@@ -76,5 +76,33 @@ namespace NorvoRa {
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+		/// <summary>
+		/// Unadvises every listed sink and releases the connection point; the component may already
+		/// be gone, so no exception leaves.
+		/// </summary>
+		public void Finalize() {
+			lock(this) {
+				try {
+					if (m_ConnectionPoint != null) {
+						for (int i = 0;(i < m_aEventSinkHelpers.Count);i = (i + 1)) {
+							m_ConnectionPoint.Unadvise(((__xnErrors_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+					}
+				}
+				catch (Exception) {
+				}
+			}
+		}
+		event __xnErrors_OnErrorEventHandler __xnErrors_Event.OnError {
+			add {
+				add_OnError(value);
+			}
+			remove {
+				remove_OnError(value);
+			}
+		}
 	}
 }

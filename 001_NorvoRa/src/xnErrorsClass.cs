@@ -33,5 +33,6 @@ namespace NorvoRa {
 		[DispId(0x6003001C)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void Finalize();
+		public virtual extern event __xnErrors_OnErrorEventHandler OnError;
 	}
 }

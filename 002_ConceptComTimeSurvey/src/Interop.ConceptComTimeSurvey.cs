@@ -158,6 +158,38 @@ namespace ConceptComTimeSurvey {
             Finalize ();
             GC.SuppressFinalize(this);
         }
+        
+        /// <summary>
+        /// Unadvises every listed sink and releases the connection point. The component may
+        /// already be gone, so no exception leaves.
+        /// </summary>
+        public void Finalize() {
+            Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    for (int index = 0; (index < this.m_aEventSinkHelpers.Count); index = (index + 1)) {
+                        this.m_ConnectionPoint.Unadvise(((__cptTimeSurveyQty_SinkHelper)(this.m_aEventSinkHelpers[index])).m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                Monitor.Exit(this);
+            }
+        }
+        
+        event __cptTimeSurveyQty_ChangeRilRightEventHandler __cptTimeSurveyQty_Event.ChangeRilRight {
+            add {
+                this.add_ChangeRilRight(value);
+            }
+            remove {
+                this.remove_ChangeRilRight(value);
+            }
+        }
     }
 
     /// <summary>
@@ -174,6 +206,15 @@ namespace ConceptComTimeSurvey {
     /// </summary>
     [ComVisible(false)]
     public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
+    
+    /// <summary>
+    /// Managed event interface; the runtime reads ComEventInterface to create the provider that
+    /// advises __cptTimeSurveyQty sinks for the handlers added here.
+    /// </summary>
+    [ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider)), ComVisible(false)]
+    public interface __cptTimeSurveyQty_Event {
+        event __cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
+    }
     
     [ComImport, ComConversionLoss, Guid("C4E8EE99-B6C7-4CCE-BDA5-3ADA4E284187"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(((short)(4304)))]
     public interface _cptTimeSurvey {
@@ -325,6 +366,36 @@ namespace ConceptComTimeSurvey {
         void set_Details([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref cptTimeSurveyDets p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809359)]
         void ResetSurveyID();
+    }
+
+    /// <summary>
+    /// Coclass interfaces: each one is its default interface under the same Guid.
+    /// </summary>
+    [ComImport, Guid("CF61B99F-24E8-4F76-8432-60ED1EA709BA")]
+    public interface cptTimeSurveyErrs : _cptTimeSurveyErrs {
+    }
+
+    [ComImport, Guid("C23E72CA-8EC9-462C-9B71-6CCD1EE92C07")]
+    public interface cptTimeSurveyObj : _cptTimeSurveyObj {
+    }
+
+    [ComImport, Guid("B0AEA92A-AB5E-4F07-938D-B0D8ED9F0107")]
+    public interface cptTimeSurveyDets : _cptTimeSurveyDets {
+    }
+
+    /// <summary>
+    /// Only the members that these interfaces name; the component's numbering of the others is
+    /// not known here.
+    /// </summary>
+    public enum xn_eTimeSurveyProductionSheets {
+    }
+
+    public enum xn_eWriteAndCheckRollBacks {
+        eRollBackOnError
+    }
+
+    public enum xn_eTimeSurveyModes {
+        eSurveyModeProduction
     }
 
     [ComImport, Guid("46A7CEA9-E250-43DB-8C98-83D7107B9070"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(((short)(4304)))]

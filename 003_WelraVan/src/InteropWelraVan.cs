@@ -151,6 +151,13 @@ namespace WelraVan
     }
 
     /// <summary>
+    /// System metric asked for by xnGetSystemMetrics; none of its members is named here.
+    /// </summary>
+    public enum xn_eSystemMetrics
+    {
+    }
+
+    /// <summary>
     /// md5 functions
     /// </summary>
     [ComImport]

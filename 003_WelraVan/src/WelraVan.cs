@@ -128,6 +128,78 @@ namespace WelraVan
             this.m_ConnectionPointContainer = (IConnectionPointContainer) a;
         }
 
+        /// <summary>
+        /// Reached from Dispose through Object.Finalize, or run by the GC: unadvises every listed
+        /// helper and releases the connection point. The source may already be gone, so no
+        /// exception leaves.
+        /// </summary>
+        ~__xnDialogs_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    for (int index = 0; index < this.m_aEventSinkHelpers.Count; index++)
+                    {
+                        this.m_ConnectionPoint.Unadvise(((__xnDialogs_SinkHelper) this.m_aEventSinkHelpers[index]).m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        event __xnDialogs_DialogCloseEventHandler __xnDialogs_Event.DialogClose
+        {
+            add { this.add_DialogClose(value); }
+            remove { this.remove_DialogClose(value); }
+        }
+
+        event __xnDialogs_DialogOKEventHandler __xnDialogs_Event.DialogOK
+        {
+            add { this.add_DialogOK(value); }
+            remove { this.remove_DialogOK(value); }
+        }
+
+        event __xnDialogs_FileChangeEventHandler __xnDialogs_Event.FileChange
+        {
+            add { this.add_FileChange(value); }
+            remove { this.remove_FileChange(value); }
+        }
+
+        event __xnDialogs_FolderChangeEventHandler __xnDialogs_Event.FolderChange
+        {
+            add { this.add_FolderChange(value); }
+            remove { this.remove_FolderChange(value); }
+        }
+
+        event __xnDialogs_InitDialogEventHandler __xnDialogs_Event.InitDialog
+        {
+            add { this.add_InitDialog(value); }
+            remove { this.remove_InitDialog(value); }
+        }
+
+        event __xnDialogs_TypeChangeEventHandler __xnDialogs_Event.TypeChange
+        {
+            add { this.add_TypeChange(value); }
+            remove { this.remove_TypeChange(value); }
+        }
+
+        event __xnDialogs_WMCommandEventHandler __xnDialogs_Event.WMCommand
+        {
+            add { this.add_WMCommand(value); }
+            remove { this.remove_WMCommand(value); }
+        }
+
         public void add_DialogClose(__xnDialogs_DialogCloseEventHandler a)
         {
             // Every add_ and remove_ locks on this instance. That serializes the lazy Init and the
@@ -658,6 +730,42 @@ namespace WelraVan
         }
 
         /// <summary>
+        /// Reached from Dispose through Object.Finalize, or run by the GC: unadvises every listed
+        /// helper and releases the connection point. The source may already be gone, so no
+        /// exception leaves.
+        /// </summary>
+        ~__xnTimer_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    for (int index = 0; index < this.m_aEventSinkHelpers.Count; index++)
+                    {
+                        this.m_ConnectionPoint.Unadvise(((__xnTimer_SinkHelper) this.m_aEventSinkHelpers[index]).m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer
+        {
+            add { this.add_OnTimer(value); }
+            remove { this.remove_OnTimer(value); }
+        }
+
+        /// <summary>
         /// Same pattern as the dialog provider: the first add initializes the connection point, and
         /// each handler gets its own helper and cookie.
         /// </summary>
@@ -880,6 +988,22 @@ namespace WelraVan
     public delegate void __xnDialogs_WMCommandEventHandler([In] int hDlg, [In, Out] ref int wParam, [In, Out] ref int lParam);
 
     /// <summary>
+    /// Managed event interface of the dialogs. The runtime reads ComEventInterface to create the
+    /// provider that advises __xnDialogs helpers for the handlers added here.
+    /// </summary>
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider)), ComVisible(false)]
+    public interface __xnDialogs_Event
+    {
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+        event __xnDialogs_FileChangeEventHandler FileChange;
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+    }
+
+    /// <summary>
     /// Dispatch event interface for the timer. OnTimer is DispId 1 and takes no arguments.
     /// </summary>
     [ComImport, Guid("00BDA23A-5519-4297-9DD6-DE97CFD53F77"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
@@ -891,4 +1015,13 @@ namespace WelraVan
 
     [ComVisible(false)]
     public delegate void __xnTimer_OnTimerEventHandler();
+
+    /// <summary>
+    /// Managed event interface of the timer, joined to its provider like __xnDialogs_Event.
+    /// </summary>
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider)), ComVisible(false)]
+    public interface __xnTimer_Event
+    {
+        event __xnTimer_OnTimerEventHandler OnTimer;
+    }
 }
