@@ -12,48 +12,48 @@ namespace NorvoRa {
 		/// always starting an empty sink list.
 		/// </summary>
 		private void Init() {
-			IConnectionPoint tmp = null;
-			Guid tmp0 = new Guid(new byte[]{241, 71, 92, 211, 3, 50, 70, 69, 179, 240, 74, 38, 118, 18, 40, 115});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp0, out tmp);
-			m_ConnectionPoint = tmp;
+			IConnectionPoint connectionPoint = null;
+			Guid eventsGuid = new Guid(new byte[]{241, 71, 92, 211, 3, 50, 70, 69, 179, 240, 74, 38, 118, 18, 40, 115});
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		/// <summary>
 		/// Each call gets its own sink and its own Advise cookie, so adding the same delegate twice
 		/// gives two subscriptions and two calls per event.
 		/// </summary>
-		public void add_OnError(__xnErrors_OnErrorEventHandler a) {
+		public void add_OnError(__xnErrors_OnErrorEventHandler newDelegate) {
 			lock(this) {
 				if (m_ConnectionPoint == null) {
 					Init();
 				}
-				__xnErrors_SinkHelper b = new __xnErrors_SinkHelper();
-				int c = 0;
+				__xnErrors_SinkHelper sinkHelper = new __xnErrors_SinkHelper();
+				int cookie = 0;
 				// The cookie is kept on the sink because Unadvise needs it to end this one
 				// subscription.
-				m_ConnectionPoint.Advise(b, out c);
-				b.m_dwCookie = c;
-				b.m_OnErrorDelegate = a;
-				m_aEventSinkHelpers.Add(b);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnErrorDelegate = newDelegate;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
 		/// Removes only the first sink whose delegate equals the given one; a delegate that was
 		/// never added leaves everything unchanged.
 		/// </summary>
-		public void remove_OnError(__xnErrors_OnErrorEventHandler a) {
+		public void remove_OnError(__xnErrors_OnErrorEventHandler eventDelegate) {
 			lock(this) {
 				if (m_aEventSinkHelpers != null) {
-					int b = m_aEventSinkHelpers.Count;
-					for (int i = 0;(i < b);i = (i + 1)) {
-						__xnErrors_SinkHelper d = ((__xnErrors_SinkHelper)(m_aEventSinkHelpers[i]));
-						if (((d.m_OnErrorDelegate != null) && d.m_OnErrorDelegate.Equals(a))) {
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0;(i < count);i = (i + 1)) {
+						__xnErrors_SinkHelper sinkHelper = ((__xnErrors_SinkHelper)(m_aEventSinkHelpers[i]));
+						if (((sinkHelper.m_OnErrorDelegate != null) && sinkHelper.m_OnErrorDelegate.Equals(eventDelegate))) {
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(d.m_dwCookie);
-							// b is the count taken before RemoveAt, so a value of 1 means the last
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// count was taken before RemoveAt, so a value of 1 means the last
 							// sink just went; the connection point is then released so the next
 							// add runs Init again.
-							if ((b <= 1)) {
+							if ((count <= 1)) {
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
@@ -69,8 +69,8 @@ namespace NorvoRa {
 		/// The argument must implement IConnectionPointContainer, otherwise the cast throws
 		/// InvalidCastException.
 		/// </summary>
-		public __xnErrors_EventProvider(object a) : base() {
-			m_ConnectionPointContainer = ((IConnectionPointContainer)(a));
+		public __xnErrors_EventProvider(object container) : base() {
+			m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
 		}
 		public void Dispose() {
 			Finalize();

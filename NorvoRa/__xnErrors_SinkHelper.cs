@@ -13,9 +13,9 @@ namespace NorvoRa {
 		/// <summary>
 		/// With no delegate stored, the call is dropped without error.
 		/// </summary>
-		public void OnError(int a, string b, string c, string d, int e, int f) {
+		public void OnError(int ErrNumber, string ErrDescription, string ErrSource, string ErrHelpFile, int ErrHelpContext, int LastDllError) {
 			if (m_OnErrorDelegate != null) {
-				m_OnErrorDelegate(a, b, c, d, e, f);
+				m_OnErrorDelegate(ErrNumber, ErrDescription, ErrSource, ErrHelpFile, ErrHelpContext, LastDllError);
 				return;
 			}
 		}

@@ -56,43 +56,43 @@ namespace WelraVan
         /// bCancel is passed by reference and marshalled as VARIANT_BOOL, so a handler can set it
         /// and the dialog source sees the change.
         /// </summary>
-        public void DialogOK(ref bool a)
+        public void DialogOK(ref bool bCancel)
         {
             if (this.m_DialogOKDelegate != null)
             {
-                this.m_DialogOKDelegate(ref a);
+                this.m_DialogOKDelegate(ref bCancel);
             }
         }
 
-        public void FileChange(int a)
+        public void FileChange(int hDlg)
         {
             if (this.m_FileChangeDelegate != null)
             {
-                this.m_FileChangeDelegate(a);
+                this.m_FileChangeDelegate(hDlg);
             }
         }
 
-        public void FolderChange(int a)
+        public void FolderChange(int hDlg)
         {
             if (this.m_FolderChangeDelegate != null)
             {
-                this.m_FolderChangeDelegate(a);
+                this.m_FolderChangeDelegate(hDlg);
             }
         }
 
-        public void InitDialog(int a)
+        public void InitDialog(int hDlg)
         {
             if (this.m_InitDialogDelegate != null)
             {
-                this.m_InitDialogDelegate(a);
+                this.m_InitDialogDelegate(hDlg);
             }
         }
 
-        public void TypeChange(int a)
+        public void TypeChange(int hDlg)
         {
             if (this.m_TypeChangeDelegate != null)
             {
-                this.m_TypeChangeDelegate(a);
+                this.m_TypeChangeDelegate(hDlg);
             }
         }
 
@@ -100,11 +100,11 @@ namespace WelraVan
         /// wParam and lParam are in/out references. A handler's changes to them are passed back to
         /// the dialog source.
         /// </summary>
-        public void WMCommand(int a, ref int b, ref int c)
+        public void WMCommand(int hDlg, ref int wParam, ref int lParam)
         {
             if (this.m_WMCommandDelegate != null)
             {
-                this.m_WMCommandDelegate(a, ref b, ref c);
+                this.m_WMCommandDelegate(hDlg, ref wParam, ref lParam);
             }
         }
     }
@@ -123,9 +123,9 @@ namespace WelraVan
         /// The source object must implement IConnectionPointContainer, otherwise this cast throws
         /// InvalidCastException. No connection is made until the first handler is added.
         /// </summary>
-        public __xnDialogs_EventProvider(object a)
+        public __xnDialogs_EventProvider(object container)
         {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer) a;
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace WelraVan
             remove { this.remove_WMCommand(value); }
         }
 
-        public void add_DialogClose(__xnDialogs_DialogCloseEventHandler a)
+        public void add_DialogClose(__xnDialogs_DialogCloseEventHandler newDelegate)
         {
             // Every add_ and remove_ locks on this instance. That serializes the lazy Init and the
             // list changes, so concurrent subscribers cannot create two connection points.
@@ -221,7 +221,7 @@ namespace WelraVan
                 // The delegate is assigned after Advise returns. An event the source raises in
                 // between finds a null delegate, and the helper's null check skips it. If Advise
                 // throws, the helper is never added to the list.
-                helper.m_DialogCloseDelegate = a;
+                helper.m_DialogCloseDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -230,7 +230,7 @@ namespace WelraVan
             }
         }
 
-        public void add_DialogOK(__xnDialogs_DialogOKEventHandler a)
+        public void add_DialogOK(__xnDialogs_DialogOKEventHandler newDelegate)
         {
             Monitor.Enter(this);
             try
@@ -243,7 +243,7 @@ namespace WelraVan
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_DialogOKDelegate = a;
+                helper.m_DialogOKDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -252,7 +252,7 @@ namespace WelraVan
             }
         }
 
-        public void add_FileChange(__xnDialogs_FileChangeEventHandler a)
+        public void add_FileChange(__xnDialogs_FileChangeEventHandler newDelegate)
         {
             Monitor.Enter(this);
             try
@@ -265,7 +265,7 @@ namespace WelraVan
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_FileChangeDelegate = a;
+                helper.m_FileChangeDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -274,7 +274,7 @@ namespace WelraVan
             }
         }
 
-        public void add_FolderChange(__xnDialogs_FolderChangeEventHandler a)
+        public void add_FolderChange(__xnDialogs_FolderChangeEventHandler newDelegate)
         {
             Monitor.Enter(this);
             try
@@ -287,7 +287,7 @@ namespace WelraVan
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_FolderChangeDelegate = a;
+                helper.m_FolderChangeDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -296,7 +296,7 @@ namespace WelraVan
             }
         }
 
-        public void add_InitDialog(__xnDialogs_InitDialogEventHandler a)
+        public void add_InitDialog(__xnDialogs_InitDialogEventHandler newDelegate)
         {
             Monitor.Enter(this);
             try
@@ -309,7 +309,7 @@ namespace WelraVan
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_InitDialogDelegate = a;
+                helper.m_InitDialogDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -318,7 +318,7 @@ namespace WelraVan
             }
         }
 
-        public void add_TypeChange(__xnDialogs_TypeChangeEventHandler a)
+        public void add_TypeChange(__xnDialogs_TypeChangeEventHandler newDelegate)
         {
             Monitor.Enter(this);
             try
@@ -331,7 +331,7 @@ namespace WelraVan
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_TypeChangeDelegate = a;
+                helper.m_TypeChangeDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -340,7 +340,7 @@ namespace WelraVan
             }
         }
 
-        public void add_WMCommand(__xnDialogs_WMCommandEventHandler a)
+        public void add_WMCommand(__xnDialogs_WMCommandEventHandler newDelegate)
         {
             Monitor.Enter(this);
             try
@@ -353,7 +353,7 @@ namespace WelraVan
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_WMCommandDelegate = a;
+                helper.m_WMCommandDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -387,7 +387,7 @@ namespace WelraVan
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void remove_DialogClose(__xnDialogs_DialogCloseEventHandler a)
+        public void remove_DialogClose(__xnDialogs_DialogCloseEventHandler eventDelegate)
         {
             Monitor.Enter(this);
             try
@@ -410,7 +410,7 @@ namespace WelraVan
                             // created elsewhere also matches. Only the first matching helper is
                             // removed per call. If the same handler was added twice, it needs two
                             // removes.
-                            if ((helper.m_DialogCloseDelegate != null) && helper.m_DialogCloseDelegate.Equals(a))
+                            if ((helper.m_DialogCloseDelegate != null) && helper.m_DialogCloseDelegate.Equals(eventDelegate))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 // The entry is removed from the list before Unadvise. If Unadvise
@@ -444,7 +444,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_DialogOK(__xnDialogs_DialogOKEventHandler a)
+        public void remove_DialogOK(__xnDialogs_DialogOKEventHandler eventDelegate)
         {
             Monitor.Enter(this);
             try
@@ -458,7 +458,7 @@ namespace WelraVan
                         while (true)
                         {
                             __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_DialogOKDelegate != null) && helper.m_DialogOKDelegate.Equals(a))
+                            if ((helper.m_DialogOKDelegate != null) && helper.m_DialogOKDelegate.Equals(eventDelegate))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -485,7 +485,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_FileChange(__xnDialogs_FileChangeEventHandler a)
+        public void remove_FileChange(__xnDialogs_FileChangeEventHandler eventDelegate)
         {
             Monitor.Enter(this);
             try
@@ -499,7 +499,7 @@ namespace WelraVan
                         while (true)
                         {
                             __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_FileChangeDelegate != null) && helper.m_FileChangeDelegate.Equals(a))
+                            if ((helper.m_FileChangeDelegate != null) && helper.m_FileChangeDelegate.Equals(eventDelegate))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -526,7 +526,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_FolderChange(__xnDialogs_FolderChangeEventHandler a)
+        public void remove_FolderChange(__xnDialogs_FolderChangeEventHandler eventDelegate)
         {
             Monitor.Enter(this);
             try
@@ -540,7 +540,7 @@ namespace WelraVan
                         while (true)
                         {
                             __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_FolderChangeDelegate != null) && helper.m_FolderChangeDelegate.Equals(a))
+                            if ((helper.m_FolderChangeDelegate != null) && helper.m_FolderChangeDelegate.Equals(eventDelegate))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -567,7 +567,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_InitDialog(__xnDialogs_InitDialogEventHandler a)
+        public void remove_InitDialog(__xnDialogs_InitDialogEventHandler eventDelegate)
         {
             Monitor.Enter(this);
             try
@@ -581,7 +581,7 @@ namespace WelraVan
                         while (true)
                         {
                             __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_InitDialogDelegate != null) && helper.m_InitDialogDelegate.Equals(a))
+                            if ((helper.m_InitDialogDelegate != null) && helper.m_InitDialogDelegate.Equals(eventDelegate))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -608,7 +608,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_TypeChange(__xnDialogs_TypeChangeEventHandler a)
+        public void remove_TypeChange(__xnDialogs_TypeChangeEventHandler eventDelegate)
         {
             Monitor.Enter(this);
             try
@@ -622,7 +622,7 @@ namespace WelraVan
                         while (true)
                         {
                             __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_TypeChangeDelegate != null) && helper.m_TypeChangeDelegate.Equals(a))
+                            if ((helper.m_TypeChangeDelegate != null) && helper.m_TypeChangeDelegate.Equals(eventDelegate))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -649,7 +649,7 @@ namespace WelraVan
             }
         }
 
-        public void remove_WMCommand(__xnDialogs_WMCommandEventHandler a)
+        public void remove_WMCommand(__xnDialogs_WMCommandEventHandler eventDelegate)
         {
             Monitor.Enter(this);
             try
@@ -663,7 +663,7 @@ namespace WelraVan
                         while (true)
                         {
                             __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_WMCommandDelegate != null) && helper.m_WMCommandDelegate.Equals(a))
+                            if ((helper.m_WMCommandDelegate != null) && helper.m_WMCommandDelegate.Equals(eventDelegate))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -724,9 +724,9 @@ namespace WelraVan
         private IConnectionPoint m_ConnectionPoint;
         private IConnectionPointContainer m_ConnectionPointContainer;
 
-        public __xnTimer_EventProvider(object a)
+        public __xnTimer_EventProvider(object container)
         {
-            this.m_ConnectionPointContainer = (IConnectionPointContainer) a;
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
 
         /// <summary>
@@ -769,7 +769,7 @@ namespace WelraVan
         /// Same pattern as the dialog provider: the first add initializes the connection point, and
         /// each handler gets its own helper and cookie.
         /// </summary>
-        public void add_OnTimer(__xnTimer_OnTimerEventHandler a)
+        public void add_OnTimer(__xnTimer_OnTimerEventHandler newDelegate)
         {
             Monitor.Enter(this);
             try
@@ -782,7 +782,7 @@ namespace WelraVan
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_OnTimerDelegate = a;
+                helper.m_OnTimerDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -820,7 +820,7 @@ namespace WelraVan
         /// entry, the connection point is released and the fields are reset, so a later add starts
         /// over with Init.
         /// </summary>
-        public void remove_OnTimer(__xnTimer_OnTimerEventHandler a)
+        public void remove_OnTimer(__xnTimer_OnTimerEventHandler eventDelegate)
         {
             Monitor.Enter(this);
             try
@@ -834,7 +834,7 @@ namespace WelraVan
                         while (true)
                         {
                             __xnTimer_SinkHelper helper = (__xnTimer_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnTimerDelegate != null) && helper.m_OnTimerDelegate.Equals(a))
+                            if ((helper.m_OnTimerDelegate != null) && helper.m_OnTimerDelegate.Equals(eventDelegate))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
