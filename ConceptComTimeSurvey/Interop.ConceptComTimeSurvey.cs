@@ -70,7 +70,7 @@ namespace ConceptComTimeSurvey {
             // FindConnectionPoint reports an unknown event interface by throwing through interop,
             // so a container without this source fails here, inside the caller's add.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(connectionPoint));
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -89,11 +89,9 @@ namespace ConceptComTimeSurvey {
                     this.Init();
                 }
                 __cptTimeSurveyQty_SinkHelper sinkHelper = new __cptTimeSurveyQty_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the delegate is stored. A callback that arrives in between
                 // finds a null delegate, and the sink ignores it.
-                this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_ChangeRilRightDelegate = newDelegate;
                 // The sink is listed only after Advise succeeded. If Advise throws, nothing is
                 // recorded and there is nothing to unadvise.
@@ -119,7 +117,7 @@ namespace ConceptComTimeSurvey {
                         do  {
                             __cptTimeSurveyQty_SinkHelper sinkHelper = ((__cptTimeSurveyQty_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_ChangeRilRightDelegate != null) 
-                                        && sinkHelper.m_ChangeRilRightDelegate.Equals(((object)(eventDelegate))))) {
+                                        && sinkHelper.m_ChangeRilRightDelegate.Equals(eventDelegate))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 // Unadvise uses the cookie stored at add time. The sink leaves the
                                 // list first, so it is dropped from the list even if Unadvise

@@ -8,7 +8,7 @@ namespace NorvoRa {
 	/// implements it to receive those calls.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("D35C47F1-3203-4546-B3F0-4A2676122873")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface __xnErrors {

@@ -28,11 +28,9 @@ namespace NorvoRa {
 					Init();
 				}
 				__xnErrors_SinkHelper sinkHelper = new __xnErrors_SinkHelper();
-				int cookie = 0;
 				// The cookie is kept on the sink because Unadvise needs it to end this one
 				// subscription.
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnErrorDelegate = newDelegate;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

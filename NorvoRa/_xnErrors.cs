@@ -9,7 +9,7 @@ namespace NorvoRa {
 	/// same here, in xnErrorsClass and in xnErrors___v0.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("0BDAF4B0-3C72-4117-9649-5FFF95AF90F5")]
 	public interface _xnErrors {
 		[DispId(0x60030010)]

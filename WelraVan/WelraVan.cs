@@ -212,12 +212,10 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
                 // Each subscription gets its own sink helper and its own Advise cookie. The cookie
                 // is stored on the helper so that the matching remove_ can Unadvise exactly that
                 // connection.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The delegate is assigned after Advise returns. An event the source raises in
                 // between finds a null delegate, and the helper's null check skips it. If Advise
                 // throws, the helper is never added to the list.
@@ -240,9 +238,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DialogOKDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -262,9 +258,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FileChangeDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -284,9 +278,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FolderChangeDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -306,9 +298,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_InitDialogDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -328,9 +318,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_TypeChangeDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -350,9 +338,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_WMCommandDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -779,9 +765,7 @@ namespace WelraVan
                     this.Init();
                 }
                 __xnTimer_SinkHelper helper = new __xnTimer_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnTimerDelegate = newDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
