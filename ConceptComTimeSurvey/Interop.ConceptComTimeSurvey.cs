@@ -194,7 +194,7 @@ namespace ConceptComTimeSurvey {
     /// Dispatch-only source interface. The name and DispId(1) must match the component's type
     /// library, or callbacks do not reach the sink.
     /// </summary>
-    [ComImport, Guid("64F249D8-AF62-487A-B790-6A11C5B2EE58"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(((short)(4240)))]
+    [ComImport, Guid("64F249D8-AF62-487A-B790-6A11C5B2EE58"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __cptTimeSurveyQty {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         void ChangeRilRight();
@@ -214,7 +214,7 @@ namespace ConceptComTimeSurvey {
         event __cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
     }
     
-    [ComImport, ComConversionLoss, Guid("C4E8EE99-B6C7-4CCE-BDA5-3ADA4E284187"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(((short)(4304)))]
+    [ComImport, ComConversionLoss, Guid("C4E8EE99-B6C7-4CCE-BDA5-3ADA4E284187"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurvey {
         /// <summary>
         /// Indexed property getter; the index selects which error text is returned.
@@ -315,13 +315,13 @@ namespace ConceptComTimeSurvey {
         string GetTable([In()] [MarshalAs(UnmanagedType.BStr)] string sTable, [In()] [MarshalAs(UnmanagedType.BStr)] string sFirm, [In()] [Out()] [DefaultParameterValue(true)] [Optional()] ref bool bAddSpaces);
     }
 
-    [ComImport, Guid("5A382A8F-22E1-4D23-A6A7-B5CBEBEDDB0B"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(((short)(4304)))]
+    [ComImport, Guid("5A382A8F-22E1-4D23-A6A7-B5CBEBEDDB0B"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyDet {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809355)]
         void ResetSurveyID();
     }
 
-    [ComImport, Guid("B0AEA92A-AB5E-4F07-938D-B0D8ED9F0107"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(((short)(4304)))]
+    [ComImport, Guid("B0AEA92A-AB5E-4F07-938D-B0D8ED9F0107"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyDets {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809349)]
         bool Initialize([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref ZenrorioComDatabase.xnConnection objConnection, [In()] [MarshalAs(UnmanagedType.BStr)] string sFirm, [In()] int lProdSheet, [In()] xn_eTimeSurveyProductionSheets iProdSheetType, [In()] [Optional()] int lSurveyId);
@@ -333,16 +333,16 @@ namespace ConceptComTimeSurvey {
     /// Dispatch id -4 is the standard enumerator slot. The custom marshaler turns the returned
     /// enumeration into a .NET IEnumerator, so foreach works on this type.
     /// </summary>
-    [ComImport, Guid("CF61B99F-24E8-4F76-8432-60ED1EA709BA"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(((short)(4304)))]
+    [ComImport, Guid("CF61B99F-24E8-4F76-8432-60ED1EA709BA"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyErrs : IEnumerable {
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short)(64))), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
         System.Collections.IEnumerator GetEnumerator();
     }
 
-    [ComImport, Guid("C23E72CA-8EC9-462C-9B71-6CCD1EE92C07"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(((short)(4304)))]
+    [ComImport, Guid("C23E72CA-8EC9-462C-9B71-6CCD1EE92C07"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyObj {
         /// <summary>
         /// Indexed property getter; the index selects the rule key.
@@ -396,7 +396,7 @@ namespace ConceptComTimeSurvey {
         eSurveyModeProduction
     }
 
-    [ComImport, Guid("46A7CEA9-E250-43DB-8C98-83D7107B9070"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(((short)(4304)))]
+    [ComImport, Guid("46A7CEA9-E250-43DB-8C98-83D7107B9070"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyQty {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809354)]
         void RestoreOriginal();

@@ -7,11 +7,11 @@ namespace WelraVan
     /// <summary>
     /// Methods of a ComImport interface are bound to vtable slots by declaration order, so members
     /// here must not be reordered, removed or inserted, or calls will land on the wrong native
-    /// method. TypeLibType 4304 combines the Hidden, Dual, NonExtensible and Dispatchable flags, so
+    /// method. TypeLibType combines the Hidden, Dual, NonExtensible and Dispatchable flags, so
     /// the interface serves both vtable and IDispatch callers.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("CD17414E-8CC8-40C9-89BC-E1EBDAA49695")]
     public interface _xnGuiXP
     {
@@ -162,7 +162,7 @@ namespace WelraVan
     /// </summary>
     [ComImport]
     [Guid("781D3A05-9CD4-435D-9A55-442892813712")]
-    [TypeLibType((short) 4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _xnMD5
     {
         /// <summary>
